@@ -16,7 +16,7 @@ namespace MyAppOnlyMine
         {
             if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.Android)
             {
-                string[] pathParts = UnityEngine.Application.persistentDataPath.Split(new char[] { '/' });
+                string[] pathParts = UnityEngine.Application.persistentDataPath.Split('/');
                 string result = "";
                 // Diagnostic mode returns before the comparison, so it never quits.
                 if (log)
